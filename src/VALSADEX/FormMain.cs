@@ -5,6 +5,35 @@ namespace VALSADEX
 {
     public partial class FormMain : Form
     {
+        public FormMain()
+        {
+            InitializeComponent();
+
+            m_Group_BranI = new string[4, 4];
+            m_Group_BranV = new string[4, 4];
+            m_Group_BranT = new string[4, 4];
+        }
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            this.dataGridViewStepSetting.Rows.Add(M_STEP_MAX);
+
+            this.comboBoxGroupSettingMode.SelectedIndex = 0;
+            this.comboBoxGroupSettingIRange.SelectedIndex = 0;
+            this.comboBoxGroupSettingVRange.SelectedIndex = 0;
+            this.comboBoxGroupSettingEndState.SelectedIndex = 1;
+            this.comboBranchI_Enable.SelectedIndex = 1;
+            this.comboBranchV_Enable.SelectedIndex = 1;
+            this.comboBranchT_Enable.SelectedIndex = 1;
+            this.comboBoxStepSettingWave.SelectedIndex = 0;
+            this.comboBoxStepSettingLoad.SelectedIndex = 0;
+            this.comboBoxStepSettingPause.SelectedIndex = 0;
+            this.comboBoxStepSettingTrig.SelectedIndex = 0;
+            this.comboWaveRange.SelectedIndex = 0;
+
+            m_IsFormLoaded = true;
+        }
+
         private void comboBoxGroupSettingMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Handlers fire while the designer sets initial values, so nothing is recorded or
