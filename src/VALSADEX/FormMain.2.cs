@@ -273,6 +273,50 @@ namespace VALSADEX
             WaveSettingDiag("STEP");
         }
 
+        // Device menu: the item's place picks the interface, in the order of DeviceInterface.
+        private void toolStripMenuItemDeviceItem_Click(object sender, EventArgs e)
+        {
+            foreach (ToolStripMenuItem item in toolStripMenuItemDevice.DropDownItems)
+            {
+                item.Checked = (item == sender);
+            }
+            m_DeviceInterface = (DeviceInterface)toolStripMenuItemDevice.DropDownItems.IndexOf((ToolStripItem)sender);
+        }
+
+        // Opens the chosen interface, or closes what init opened.
+        private void buttonCom_Click(object sender, EventArgs e)
+        {
+            if (buttonCom.Text == "COM OFF")
+            {
+                if (init())
+                {
+                    buttonCom.Text = "COM ON";
+                    enable_Sendbtn(true);
+                }
+                return;
+            }
+
+            if (m_DeviceInterface == DeviceInterface.GPIB)
+            {
+                GPIBCleanup("");
+            }
+            else if (m_DeviceInterface == DeviceInterface.USB)
+            {
+                usb_api.USB488_DeviceClose(m_DeviceAddr);
+            }
+            else if (m_DeviceInterface == DeviceInterface.RS_232C)
+            {
+                ComSerialPort.Close();
+            }
+            buttonCom.Text = "COM OFF";
+            buttonCom.BackColor = SystemColors.ButtonFace;
+        }
+
+        private void btnPause_Click(object sender, EventArgs e)
+        {
+            Pause_Process();
+        }
+
         // After stop the log clear
         private void btnLogCLR_Click(object sender, EventArgs e)
         {
@@ -530,6 +574,7 @@ namespace VALSADEX
         /// </summary>
         private void LSA_Send(String arg)
         {
+            lstDebuglist.Items.Add("TX " + arg.Trim());
             if (m_DeviceInterface == DeviceInterface.GPIB)
             {
                 Command(arg.Trim());
@@ -547,6 +592,7 @@ namespace VALSADEX
         private String LSA_Query(String arg)
         {
             String Query_response;
+            lstDebuglist.Items.Add("TX " + arg.Trim());
             if (m_DeviceInterface == DeviceInterface.GPIB)
             {
                 Query_response = Query(arg.Trim());
@@ -564,6 +610,7 @@ namespace VALSADEX
                 // "fault" is the shared failure value that all three query paths also return.
                 return "fault";
             }
+            lstDebuglist.Items.Add("RX " + Query_response);
             return Query_response;
         }
 

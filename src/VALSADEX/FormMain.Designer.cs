@@ -18,6 +18,9 @@ namespace VALSADEX
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.toolStripMenuItemFile = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemDevice = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemGpib = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemUsb = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemRs232c = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabelStatus = new System.Windows.Forms.ToolStripStatusLabel();
             this.groupBoxGroupSetting = new System.Windows.Forms.GroupBox();
@@ -168,9 +171,35 @@ namespace VALSADEX
             // 
             // toolStripMenuItemDevice
             // 
+            this.toolStripMenuItemDevice.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItemGpib,
+            this.toolStripMenuItemUsb,
+            this.toolStripMenuItemRs232c});
             this.toolStripMenuItemDevice.Name = "toolStripMenuItemDevice";
             this.toolStripMenuItemDevice.Size = new System.Drawing.Size(53, 20);
             this.toolStripMenuItemDevice.Text = "Device";
+            // 
+            // toolStripMenuItemGpib
+            // 
+            this.toolStripMenuItemGpib.Checked = true;
+            this.toolStripMenuItemGpib.Name = "toolStripMenuItemGpib";
+            this.toolStripMenuItemGpib.Size = new System.Drawing.Size(118, 22);
+            this.toolStripMenuItemGpib.Text = "GP-IB";
+            this.toolStripMenuItemGpib.Click += new System.EventHandler(this.toolStripMenuItemDeviceItem_Click);
+            // 
+            // toolStripMenuItemUsb
+            // 
+            this.toolStripMenuItemUsb.Name = "toolStripMenuItemUsb";
+            this.toolStripMenuItemUsb.Size = new System.Drawing.Size(118, 22);
+            this.toolStripMenuItemUsb.Text = "USB";
+            this.toolStripMenuItemUsb.Click += new System.EventHandler(this.toolStripMenuItemDeviceItem_Click);
+            // 
+            // toolStripMenuItemRs232c
+            // 
+            this.toolStripMenuItemRs232c.Name = "toolStripMenuItemRs232c";
+            this.toolStripMenuItemRs232c.Size = new System.Drawing.Size(118, 22);
+            this.toolStripMenuItemRs232c.Text = "RS-232C";
+            this.toolStripMenuItemRs232c.Click += new System.EventHandler(this.toolStripMenuItemDeviceItem_Click);
             // 
             // statusStrip1
             // 
@@ -826,6 +855,7 @@ namespace VALSADEX
             this.buttonCom.TabIndex = 0;
             this.buttonCom.Text = "COM OFF";
             this.buttonCom.UseVisualStyleBackColor = true;
+            this.buttonCom.Click += new System.EventHandler(this.buttonCom_Click);
             // 
             // btnPause
             // 
@@ -835,6 +865,7 @@ namespace VALSADEX
             this.btnPause.TabIndex = 1;
             this.btnPause.Text = "Pause";
             this.btnPause.UseVisualStyleBackColor = true;
+            this.btnPause.Click += new System.EventHandler(this.btnPause_Click);
             // 
             // groupBoxRead
             // 
@@ -1365,6 +1396,9 @@ namespace VALSADEX
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemFile;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemDevice;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemGpib;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemUsb;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemRs232c;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelStatus;
         private System.Windows.Forms.GroupBox groupBoxGroupSetting;

@@ -4,8 +4,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using VALSADEX;
 
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 namespace VALSADEX.Tests
 {
     /// <summary>
