@@ -317,6 +317,14 @@ namespace VALSADEX
             Pause_Process();
         }
 
+        // Program wave: the chosen wave is set in the wave dialog, then stored.
+        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            txtSettingWave.Text = e.Node.Text;
+            WaveSettingDiag("PROG");
+            StorWaveData();
+        }
+
         // After stop the log clear
         private void btnLogCLR_Click(object sender, EventArgs e)
         {

@@ -761,8 +761,16 @@ namespace VALSADEX
             // 
             this.treeView1.Location = new System.Drawing.Point(8, 18);
             this.treeView1.Name = "treeView1";
+            this.treeView1.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
+            new System.Windows.Forms.TreeNode("RAMP "),
+            new System.Windows.Forms.TreeNode("SQUAR"),
+            new System.Windows.Forms.TreeNode("SINE "),
+            new System.Windows.Forms.TreeNode("TRI  "),
+            new System.Windows.Forms.TreeNode("PULSE"),
+            new System.Windows.Forms.TreeNode("RUSH ")});
             this.treeView1.Size = new System.Drawing.Size(80, 110);
             this.treeView1.TabIndex = 0;
+            this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
             // 
             // labelSettingWave
             // 
