@@ -317,8 +317,8 @@ namespace VALSADEX
             Pause_Process();
         }
 
-        // Program wave: the chosen wave is set in the wave dialog, then stored.
-        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        // Program wave: the clicked wave is set in the wave dialog, then stored.
+        private void treeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             txtSettingWave.Text = e.Node.Text;
             WaveSettingDiag("PROG");

@@ -770,7 +770,7 @@ namespace VALSADEX
             new System.Windows.Forms.TreeNode("RUSH ")});
             this.treeView1.Size = new System.Drawing.Size(80, 110);
             this.treeView1.TabIndex = 0;
-            this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
+            this.treeView1.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeView1_NodeMouseClick);
             // 
             // labelSettingWave
             // 

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,6 +9,16 @@ namespace VALSADEX.Tests
         private static T In<T>(Form dialog, string name) where T : Control
         {
             return (T)dialog.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Clicks a node with the left button, through the tree's own mouse handling.</summary>
+        private static void Click(TreeNode node)
+        {
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, node.Bounds.X + 2, node.Bounds.Y + node.Bounds.Height / 2, 0);
+            foreach (string on in new[] { "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(node.TreeView, new object[] { click });
+            }
         }
 
         [Fact]
@@ -27,8 +38,8 @@ namespace VALSADEX.Tests
                     In<TextBox>(dialog, "textBoxVal4").Text = "3";
                     FormDriver.Press(dialog, "Close");
                 });
-                TreeView tree = d.Get<TreeView>("treeView1");
-                tree.SelectedNode = tree.Nodes[2];
+                TreeNode sine = d.Get<TreeView>("treeView1").Nodes[2];
+                Click(sine);
 
                 Assert.True(waveFixed);
                 Assert.True(rangeFree);
@@ -37,6 +48,15 @@ namespace VALSADEX.Tests
                 Assert.Equal("500", d.Get<TextBox>("txtWavePara1").Text);
                 Assert.Equal("3", d.Get<TextBox>("txtWavePara4").Text);
                 Assert.Equal("SINE,M,500,1.0,2.0,3", ((string[])d.Field("m_MSGroup_Wave"))[2]);
+
+                bool openedAgain = false;
+                FormDriver.OnNextDialog(dialog =>
+                {
+                    openedAgain = In<ComboBox>(dialog, "comboBoxWaveSelect").Text == "SINE ";
+                    FormDriver.Press(dialog, "Close");
+                });
+                Click(sine);
+                Assert.True(openedAgain);
             }
         }
     }
