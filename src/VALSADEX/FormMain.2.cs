@@ -805,12 +805,12 @@ namespace VALSADEX
             {
                 buffer = ComSerialPort.ReadTo("\r");
             }
-            catch (Exception err)
+            catch (Exception)
             {
                 MessageBox.Show("Could not receive Data", "Receiving Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                // On a read failure the exception text becomes the return value, not "fault", and
-                // the port is closed.
-                buffer = err.Message;
+                // On a read failure the shared failure value "fault" is returned, and the port is
+                // closed.
+                buffer = "fault";
                 ComSerialPort.Close();
                 enable_Sendbtn(false);
                 buttonCom.Enabled = true;
@@ -856,10 +856,17 @@ namespace VALSADEX
                     this.m_StepWaveVal5[m_GroupNo, m_Pos] = "0";
                     this.m_StepWaveVal6[m_GroupNo, m_Pos] = "3";
                     this.m_StepWaveVal7[m_GroupNo, m_Pos] = "1";
-                    // If either text box is not a number, Convert throws. The loop then stops
-                    // early, and the add value is reset to "0.1".
-                    double dTemp = Convert.ToDouble(this.textBoxStepSettingRef.Text) - Convert.ToDouble(this.textBoxStepSettingAddVal.Text);
-                    this.textBoxStepSettingRef.Text = dTemp.ToString();
+                    // If either text box is not a number, Convert throws. The add value is then
+                    // reset to "0.1" and the loop goes on to clear the rows left.
+                    try
+                    {
+                        double dTemp = Convert.ToDouble(this.textBoxStepSettingRef.Text) - Convert.ToDouble(this.textBoxStepSettingAddVal.Text);
+                        this.textBoxStepSettingRef.Text = dTemp.ToString();
+                    }
+                    catch (Exception)
+                    {
+                        this.textBoxStepSettingAddVal.Text = "0.1";
+                    }
                     this.textBoxStepSettingRef.Text = "0.0";
                 }
                 while (m_Pos != 0);

@@ -325,11 +325,14 @@ namespace VALSADEX
                 return;
             }
 
-            // This branch only enables the end value box. Nothing here disables it when the state
-            // is not "ON".
+            // The end value box is enabled only while the state is "ON".
             if (this.comboBoxGroupSettingEndState.Text.Equals("ON"))
             {
                 this.textBoxGroupSettingEndVal.Enabled = true;
+            }
+            else
+            {
+                this.textBoxGroupSettingEndVal.Enabled = false;
             }
 
             //エンドステートの状態を変更します

@@ -40,11 +40,16 @@ namespace VALSADEX.Tests
             using (FormDriver d = new FormDriver())
             {
                 AddStep(d, "1.0");
+                AddStep(d, "2.0");
+                d.Get<TextBox>("textBoxStepSettingAddVal").Text = "abc";
                 FormDriver.Answer("Yes");
                 d.Get<ComboBox>("comboBoxGroupSettingMode").Text = "CR";
 
                 Assert.Equal("", Cell(d, 1, 0));
+                Assert.Equal("", ((string[,])d.Field("m_StepRef"))[0, 0]);
                 Assert.Equal("0", d.Get<TextBox>("textBoxStepSettingStepCounter").Text);
+                Assert.Equal(0, ((int[])d.Field("m_StepCount"))[0]);
+                Assert.Equal("0.1", d.Get<TextBox>("textBoxStepSettingAddVal").Text);
                 Assert.Equal("Ref[S]", d.Get<Label>("labelStepSettingRef").Text);
                 Assert.False(d.Get<ComboBox>("comboBoxStepSettingWave").Enabled);
                 d.Get<TextBox>("textBoxStepSettingRef").Text = "0.5";
