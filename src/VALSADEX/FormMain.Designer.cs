@@ -69,7 +69,7 @@ namespace VALSADEX
             this.comboBranchT_To = new System.Windows.Forms.ComboBox();
             this.comboBranchT_no = new System.Windows.Forms.ComboBox();
             this.comboBranchT_gr = new System.Windows.Forms.ComboBox();
-            this.treeView1 = new System.Windows.Forms.TreeView();
+            this.treeViewProgramWave = new System.Windows.Forms.TreeView();
             this.labelSettingWave = new System.Windows.Forms.Label();
             this.txtSettingWave = new System.Windows.Forms.TextBox();
             this.labelWaveRange = new System.Windows.Forms.Label();
@@ -120,7 +120,7 @@ namespace VALSADEX
             this.btnDelAll = new System.Windows.Forms.Button();
             this.lstDebuglist = new System.Windows.Forms.ListBox();
             this.btnLogCLR = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnLogExport = new System.Windows.Forms.Button();
             this.dataGridViewStepSetting = new System.Windows.Forms.DataGridView();
             this.columnWave = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.columnRef = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -278,7 +278,7 @@ namespace VALSADEX
             // 
             // groupBoxProgramWave
             // 
-            this.groupBoxProgramWave.Controls.Add(this.treeView1);
+            this.groupBoxProgramWave.Controls.Add(this.treeViewProgramWave);
             this.groupBoxProgramWave.Controls.Add(this.labelSettingWave);
             this.groupBoxProgramWave.Controls.Add(this.txtSettingWave);
             this.groupBoxProgramWave.Controls.Add(this.labelWaveRange);
@@ -757,20 +757,20 @@ namespace VALSADEX
             this.comboBranchT_gr.TabIndex = 14;
             this.comboBranchT_gr.SelectedIndexChanged += new System.EventHandler(this.comboBranchT_gr_SelectedIndexChanged);
             // 
-            // treeView1
+            // treeViewProgramWave
             // 
-            this.treeView1.Location = new System.Drawing.Point(8, 18);
-            this.treeView1.Name = "treeView1";
-            this.treeView1.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
+            this.treeViewProgramWave.Location = new System.Drawing.Point(8, 18);
+            this.treeViewProgramWave.Name = "treeViewProgramWave";
+            this.treeViewProgramWave.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             new System.Windows.Forms.TreeNode("RAMP "),
             new System.Windows.Forms.TreeNode("SQUAR"),
             new System.Windows.Forms.TreeNode("SINE "),
             new System.Windows.Forms.TreeNode("TRI  "),
             new System.Windows.Forms.TreeNode("PULSE"),
             new System.Windows.Forms.TreeNode("RUSH ")});
-            this.treeView1.Size = new System.Drawing.Size(80, 110);
-            this.treeView1.TabIndex = 0;
-            this.treeView1.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeView1_NodeMouseClick);
+            this.treeViewProgramWave.Size = new System.Drawing.Size(80, 110);
+            this.treeViewProgramWave.TabIndex = 0;
+            this.treeViewProgramWave.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewProgramWave_NodeMouseClick);
             // 
             // labelSettingWave
             // 
@@ -1189,15 +1189,15 @@ namespace VALSADEX
             this.btnLogCLR.UseVisualStyleBackColor = true;
             this.btnLogCLR.Click += new System.EventHandler(this.btnLogCLR_Click);
             // 
-            // button1
+            // btnLogExport
             // 
-            this.button1.Location = new System.Drawing.Point(896, 532);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(84, 28);
-            this.button1.TabIndex = 5;
-            this.button1.Text = "Export";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnLogExport.Location = new System.Drawing.Point(896, 532);
+            this.btnLogExport.Name = "btnLogExport";
+            this.btnLogExport.Size = new System.Drawing.Size(84, 28);
+            this.btnLogExport.TabIndex = 5;
+            this.btnLogExport.Text = "Export";
+            this.btnLogExport.UseVisualStyleBackColor = true;
+            this.btnLogExport.Click += new System.EventHandler(this.btnLogExport_Click);
             // 
             // dataGridViewStepSetting
             // 
@@ -1361,7 +1361,7 @@ namespace VALSADEX
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(992, 690);
             this.Controls.Add(this.dataGridViewStepSetting);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnLogExport);
             this.Controls.Add(this.btnLogCLR);
             this.Controls.Add(this.lstDebuglist);
             this.Controls.Add(this.groupBoxRead);
@@ -1455,7 +1455,7 @@ namespace VALSADEX
         private System.Windows.Forms.ComboBox comboBranchT_To;
         private System.Windows.Forms.ComboBox comboBranchT_no;
         private System.Windows.Forms.ComboBox comboBranchT_gr;
-        private System.Windows.Forms.TreeView treeView1;
+        private System.Windows.Forms.TreeView treeViewProgramWave;
         private System.Windows.Forms.Label labelSettingWave;
         private System.Windows.Forms.TextBox txtSettingWave;
         private System.Windows.Forms.Label labelWaveRange;
@@ -1506,7 +1506,7 @@ namespace VALSADEX
         private System.Windows.Forms.Button btnDelAll;
         private System.Windows.Forms.ListBox lstDebuglist;
         private System.Windows.Forms.Button btnLogCLR;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnLogExport;
         private System.Windows.Forms.DataGridView dataGridViewStepSetting;
         private System.Windows.Forms.DataGridViewTextBoxColumn columnWave;
         private System.Windows.Forms.DataGridViewTextBoxColumn columnRef;

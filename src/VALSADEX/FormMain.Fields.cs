@@ -74,7 +74,7 @@ namespace VALSADEX
         private int m_Pos = 0;                      //!< 入力済ステップ数
         private int m_StartStep = 0;
         private int m_EndStep = 0;
-        private int m_TempMoode = 0;                //!< 0:CC 1:CR 2:CP 3:CV
+        private int m_TempMode = 0;                 //!< 0:CC 1:CR 2:CP 3:CV
         private int m_TempRangeC = 0;
         private int m_TempRangeV = 0;
 

@@ -9,12 +9,12 @@ namespace VALSADEX
     {
         /// <summary>
         /// Saves the wave settings shown on screen into the m_MSGroup_Wave slot for that wave type.
-        /// It does nothing while treeView1 is disabled, which enable_Sendbtn(false) does during a
-        /// send.
+        /// It does nothing while treeViewProgramWave is disabled, which enable_Sendbtn(false) does
+        /// during a send.
         /// </summary>
         private void StorWaveData()
         {
-            if (treeView1.Enabled == true)
+            if (treeViewProgramWave.Enabled == true)
             {
                 String sTemp;
                 int iValue;
@@ -255,7 +255,7 @@ namespace VALSADEX
         /// </summary>
         private void enable_Sendbtn(bool mode)
         {
-            treeView1.Enabled = mode;
+            treeViewProgramWave.Enabled = mode;
             groupBoxSend.Enabled = mode;
             groupBoxRead.Enabled = mode;
             buttonCom.Enabled = mode;

@@ -172,7 +172,7 @@ namespace VALSADEX
             // Pasting on a filled row overwrites that step. Pasting on a blank row appends a new
             // step after the last one.
             int iPos = dataGridViewStepSetting.CurrentCell.RowIndex;
-            bool iQuanF = false;
+            bool isAppend = false;
 
             if (iPos >= m_Pos)
             {
@@ -191,7 +191,7 @@ namespace VALSADEX
                 // An append always goes at m_Pos, even when the cursor is further down, so no
                 // empty rows appear between steps.
                 iPos = m_Pos;
-                iQuanF = true;
+                isAppend = true;
             }
 
             // Grid columns: 0 wave, 1 reference, 2 time, 3 pause, 4 load, 5 trigger. The
@@ -252,7 +252,7 @@ namespace VALSADEX
 
             // An appended step becomes the new end step. The previous end row's header colour is
             // reset first, while m_EndStep still points to it.
-            if (iQuanF)
+            if (isAppend)
             {
                 dataGridViewStepSetting.Rows[m_EndStep].HeaderCell.Style.BackColor = SystemColors.ButtonFace;
                 m_EndStep = m_Pos;
@@ -318,7 +318,7 @@ namespace VALSADEX
         }
 
         // Program wave: the clicked wave is set in the wave dialog, then stored.
-        private void treeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        private void treeViewProgramWave_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
             txtSettingWave.Text = e.Node.Text;
             WaveSettingDiag("PROG");
@@ -332,7 +332,7 @@ namespace VALSADEX
         }
 
         // export data file
-        private void button1_Click(object sender, EventArgs e)
+        private void btnLogExport_Click(object sender, EventArgs e)
         {
             // The dialog opens in the process's current directory. Any existing file of the same
             // name is overwritten (append is false).
@@ -723,7 +723,7 @@ namespace VALSADEX
 
         private string QueryUSB(String arg)
         {
-            int intPID;
+            int intRxCount;
             int intRxBufSize;
             int intTimeOut;
             string strResponse;
@@ -739,15 +739,15 @@ namespace VALSADEX
                 // Query replies use a 500 ms timeout, shorter than the 1000 ms set when opening.
                 intTimeOut = usb_api.USB488_SetTimeout(m_DeviceAddr, 500);
                 intRxBufSize = RxBuf.Capacity;              
-                intPID = usb_api.USB488_Receive(m_DeviceAddr, intRxBufSize, RxBuf);
+                intRxCount = usb_api.USB488_Receive(m_DeviceAddr, intRxBufSize, RxBuf);
 
-                // intPID is the received length. As with GPIB, the last two characters are
+                // intRxCount is the received length. As with GPIB, the last two characters are
                 // dropped. For example, a 5-character reply gives a 3-character result. Two
                 // characters or fewer counts as no reply.
-                if (intPID > 2)
+                if (intRxCount > 2)
                 {
                     strResponse = RxBuf.ToString();
-                    strResponse = strResponse.Substring(0, intPID - 2);
+                    strResponse = strResponse.Substring(0, intRxCount - 2);
                 }
                 else
                 {

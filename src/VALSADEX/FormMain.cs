@@ -67,11 +67,11 @@ namespace VALSADEX
                 }
             }
 
-            // m_TempMoode keeps the mode family: 0 for CC, 1 for CR and CRx10, 2 for CP, 3 for
+            // m_TempMode keeps the mode family: 0 for CC, 1 for CR and CRx10, 2 for CP, 3 for
             // CVCC and CVCR. Only CC keeps the wave selector enabled.
             if (this.comboBoxGroupSettingMode.Text.Equals("CC"))
             {
-                m_TempMoode = 0;
+                m_TempMode = 0;
                 this.comboBoxStepSettingWave.Enabled = true;
                 this.comboBoxStepSettingWave.SelectedIndex = 0;
                 this.labelStepSettingRef.Text = "Ref[A]";
@@ -81,7 +81,7 @@ namespace VALSADEX
             }
             else if (this.comboBoxGroupSettingMode.Text.Equals("CR") || this.comboBoxGroupSettingMode.Text.Equals("CRx10"))
             {
-                m_TempMoode = 1;
+                m_TempMode = 1;
 
                 this.comboBoxStepSettingWave.Enabled = false;
                 this.comboBoxStepSettingWave.SelectedIndex = 0;
@@ -104,7 +104,7 @@ namespace VALSADEX
             }
             else if (this.comboBoxGroupSettingMode.Text.Equals("CP"))
             {
-                m_TempMoode = 2;
+                m_TempMode = 2;
 
                 this.comboBoxStepSettingWave.Enabled = false;
                 this.comboBoxStepSettingWave.SelectedIndex = 0;
@@ -115,7 +115,7 @@ namespace VALSADEX
             }
             else if (this.comboBoxGroupSettingMode.Text.Equals("CVCC"))
             {
-                m_TempMoode = 3;
+                m_TempMode = 3;
 
                 this.comboBoxStepSettingWave.Enabled = false;
                 this.comboBoxStepSettingWave.SelectedIndex = 0;
@@ -128,7 +128,7 @@ namespace VALSADEX
             {
                 // CVCR shares code 3 with CVCC, so both take the voltage-range branch below. They
                 // differ only in which extra group field is enabled.
-                m_TempMoode = 3;
+                m_TempMode = 3;
 
                 this.comboBoxStepSettingWave.Enabled = false;
                 this.comboBoxStepSettingWave.SelectedIndex = 0;
@@ -149,7 +149,7 @@ namespace VALSADEX
                 }
             }
 
-            if (m_TempMoode == 3)
+            if (m_TempMode == 3)
             {
                 this.comboBoxGroupSettingVRange.Enabled = true;
                 if (this.comboBoxGroupSettingVRange.Text.Equals("H"))
@@ -190,7 +190,7 @@ namespace VALSADEX
                 textBoxGroupSettingCvcrCr.Enabled = false;
             }
 
-            // The step reference label depends on m_TempMoode, so it is recomputed after the mode
+            // The step reference label depends on m_TempMode, so it is recomputed after the mode
             // code is set above.
             this.textBoxStepSettingRef_TextChanged(sender, e);
 
@@ -623,9 +623,9 @@ namespace VALSADEX
             {
                 // In the voltage modes the label is left untouched. In the CC and CP modes it
                 // reads "( OPEN )", and only the CR mode shows a resistance.
-                if (m_TempMoode != 3)
+                if (m_TempMode != 3)
                 {
-                    if (m_TempMoode == 1 && Convert.ToDouble(this.textBoxStepSettingRef.Text.Trim()) != 0)
+                    if (m_TempMode == 1 && Convert.ToDouble(this.textBoxStepSettingRef.Text.Trim()) != 0)
                     {
                         Double dCalcTemp = Convert.ToDouble(this.textBoxStepSettingRef.Text.Trim());
 

@@ -274,7 +274,7 @@ namespace VALSADEX.Tests
                 log.Items.Add("RX RUN");
 
                 FormDriver.SaveAs(path);
-                d.Get<Button>("button1").PerformClick();
+                d.Get<Button>("btnLogExport").PerformClick();
                 Assert.Equal(new[] { "TX PROG:STAT?", "RX RUN" }, File.ReadAllLines(path));
                 Assert.True(log.Visible);
                 File.Delete(path);

@@ -38,7 +38,7 @@ namespace VALSADEX.Tests
                     In<TextBox>(dialog, "textBoxVal4").Text = "3";
                     FormDriver.Press(dialog, "Close");
                 });
-                TreeNode sine = d.Get<TreeView>("treeView1").Nodes[2];
+                TreeNode sine = d.Get<TreeView>("treeViewProgramWave").Nodes[2];
                 Click(sine);
 
                 Assert.True(waveFixed);
