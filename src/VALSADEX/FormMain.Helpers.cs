@@ -192,12 +192,12 @@ namespace VALSADEX
                 nM = (int)((total % 3600) / 60);
                 // The seconds part is the remainder within the current minute. "0.00###" prints
                 // two to five decimals.
-                nS = (100000 * (total - 60 * (int)(total / 60))) * (decimal)0.00001;
+                nS = (100000 * (total - 60 * (int)(total / 60))) * 0.00001m;
 
                 RtnStr = nH + "-" + nM + "-" + nS.ToString("0.00###");
                 // Totals below 0.00001 s, including negative input, are clamped to the minimum.
                 // The limit checks run after formatting and replace RtnStr.
-                if (total < (decimal)0.00001)
+                if (total < 0.00001m)
                 {
                     RtnStr = "0-0-0.00001";
                     MessageBox.Show("Input Time Data Minimum Limit!", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -227,7 +227,7 @@ namespace VALSADEX
         {
             if ((m_StepWave[m_GroupNo, sel_row].Trim() == "RAMP") && (!textBoxStepWave1.Text.Contains(".")))
             {
-                textBoxStepWave1.Text = textBoxStepWave1.Text + ".0"; ;
+                textBoxStepWave1.Text = textBoxStepWave1.Text + ".0";
             }
 
             if (m_StepWave[m_GroupNo, sel_row].Trim() == M_DEFAULT_STEP_WAVE_SEL)

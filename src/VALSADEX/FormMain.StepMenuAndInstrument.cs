@@ -699,21 +699,18 @@ namespace VALSADEX
 
         private void SendMessageUSB(string Message)
         {
-            string strCommand;
-
-            strCommand = Message;
-            if (strCommand == "")
+            if (Message == "")
                 return;
             // Commands longer than 128 characters are rejected here before sending. An empty
             // command is ignored without sending anything.
-            if (strCommand.Length > 128)
+            if (Message.Length > 128)
             {
                 MessageBox.Show("Message Length Over!", "Message Error!", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
             try
             {
-                usb_api.USB488_Send(m_DeviceAddr, strCommand + "\n");
+                usb_api.USB488_Send(m_DeviceAddr, Message + "\n");
             }
             catch (Exception err)
             {
@@ -724,22 +721,19 @@ namespace VALSADEX
         private string QueryUSB(String arg)
         {
             int intRxCount;
-            int intRxBufSize;
-            int intTimeOut;
             string strResponse;
             // The receive buffer holds 200 characters, and its capacity is passed as the size
             // limit.
             System.Text.StringBuilder RxBuf = new System.Text.StringBuilder(200);
 
-            intTimeOut = usb_api.USB488_SetTimeout(m_DeviceAddr, 500);
+            usb_api.USB488_SetTimeout(m_DeviceAddr, 500);
             SendMessageUSB(arg);
 
             try
             {
                 // Query replies use a 500 ms timeout, shorter than the 1000 ms set when opening.
-                intTimeOut = usb_api.USB488_SetTimeout(m_DeviceAddr, 500);
-                intRxBufSize = RxBuf.Capacity;              
-                intRxCount = usb_api.USB488_Receive(m_DeviceAddr, intRxBufSize, RxBuf);
+                usb_api.USB488_SetTimeout(m_DeviceAddr, 500);
+                intRxCount = usb_api.USB488_Receive(m_DeviceAddr, RxBuf.Capacity, RxBuf);
 
                 // intRxCount is the received length. As with GPIB, the last two characters are
                 // dropped. For example, a 5-character reply gives a 3-character result. Two

@@ -715,7 +715,6 @@ namespace VALSADEX
                     }
 
                     m_StepRef[m_GroupNo, m_Pos] = dataGridViewStepSetting[1, m_Pos].Value.ToString();
-                    dataGridViewStepSetting[2, m_Pos].Value.ToString();
                     //ｽﾃｯﾌﾟｽｲｰﾌﾟ時のﾃﾞﾌｫﾙﾄﾘﾌﾚｯｼｭ値:0分0秒1ms
                     if (dataGridViewStepSetting[2, m_Pos].Value.ToString() == "")
                     {
