@@ -15,13 +15,13 @@ namespace VALSADEX
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.menuStripMain = new System.Windows.Forms.MenuStrip();
             this.toolStripMenuItemFile = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemDevice = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemGpib = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemUsb = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemRs232c = new System.Windows.Forms.ToolStripMenuItem();
-            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.statusStripMain = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabelStatus = new System.Windows.Forms.ToolStripStatusLabel();
             this.groupBoxGroupSetting = new System.Windows.Forms.GroupBox();
             this.groupBoxBranch = new System.Windows.Forms.GroupBox();
@@ -141,8 +141,8 @@ namespace VALSADEX
             this.contextMenuStripStepSetWave = new System.Windows.Forms.ToolStripMenuItem();
             this.saveFileDialogFile = new System.Windows.Forms.SaveFileDialog();
             this.ComSerialPort = new System.IO.Ports.SerialPort(this.components);
-            this.menuStrip1.SuspendLayout();
-            this.statusStrip1.SuspendLayout();
+            this.menuStripMain.SuspendLayout();
+            this.statusStripMain.SuspendLayout();
             this.groupBoxGroupSetting.SuspendLayout();
             this.groupBoxBranch.SuspendLayout();
             this.groupBoxProgramWave.SuspendLayout();
@@ -152,16 +152,16 @@ namespace VALSADEX
             this.contextMenuStripStep.SuspendLayout();
             this.SuspendLayout();
             // 
-            // menuStrip1
+            // menuStripMain
             // 
-            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItemFile,
             this.toolStripMenuItemDevice});
-            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
-            this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new System.Drawing.Size(992, 24);
-            this.menuStrip1.TabIndex = 0;
-            this.menuStrip1.Text = "menuStrip1";
+            this.menuStripMain.Location = new System.Drawing.Point(0, 0);
+            this.menuStripMain.Name = "menuStripMain";
+            this.menuStripMain.Size = new System.Drawing.Size(992, 24);
+            this.menuStripMain.TabIndex = 0;
+            this.menuStripMain.Text = "menuStripMain";
             // 
             // toolStripMenuItemFile
             // 
@@ -201,15 +201,15 @@ namespace VALSADEX
             this.toolStripMenuItemRs232c.Text = "RS-232C";
             this.toolStripMenuItemRs232c.Click += new System.EventHandler(this.toolStripMenuItemDeviceItem_Click);
             // 
-            // statusStrip1
+            // statusStripMain
             // 
-            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.statusStripMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripStatusLabelStatus});
-            this.statusStrip1.Location = new System.Drawing.Point(0, 668);
-            this.statusStrip1.Name = "statusStrip1";
-            this.statusStrip1.Size = new System.Drawing.Size(992, 22);
-            this.statusStrip1.TabIndex = 1;
-            this.statusStrip1.Text = "statusStrip1";
+            this.statusStripMain.Location = new System.Drawing.Point(0, 668);
+            this.statusStripMain.Name = "statusStripMain";
+            this.statusStripMain.Size = new System.Drawing.Size(992, 22);
+            this.statusStripMain.TabIndex = 1;
+            this.statusStripMain.Text = "statusStripMain";
             // 
             // toolStripStatusLabelStatus
             // 
@@ -1372,16 +1372,16 @@ namespace VALSADEX
             this.Controls.Add(this.groupBoxProgramWave);
             this.Controls.Add(this.groupBoxBranch);
             this.Controls.Add(this.groupBoxGroupSetting);
-            this.Controls.Add(this.statusStrip1);
-            this.Controls.Add(this.menuStrip1);
-            this.MainMenuStrip = this.menuStrip1;
+            this.Controls.Add(this.statusStripMain);
+            this.Controls.Add(this.menuStripMain);
+            this.MainMenuStrip = this.menuStripMain;
             this.Name = "FormMain";
             this.Text = "VALSADEX";
             this.Load += new System.EventHandler(this.FormMain_Load);
-            this.menuStrip1.ResumeLayout(false);
-            this.menuStrip1.PerformLayout();
-            this.statusStrip1.ResumeLayout(false);
-            this.statusStrip1.PerformLayout();
+            this.menuStripMain.ResumeLayout(false);
+            this.menuStripMain.PerformLayout();
+            this.statusStripMain.ResumeLayout(false);
+            this.statusStripMain.PerformLayout();
             this.groupBoxGroupSetting.ResumeLayout(false);
             this.groupBoxGroupSetting.PerformLayout();
             this.groupBoxBranch.ResumeLayout(false);
@@ -1401,13 +1401,13 @@ namespace VALSADEX
 
         #endregion
 
-        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.MenuStrip menuStripMain;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemFile;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemDevice;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemGpib;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemUsb;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemRs232c;
-        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.StatusStrip statusStripMain;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelStatus;
         private System.Windows.Forms.GroupBox groupBoxGroupSetting;
         private System.Windows.Forms.GroupBox groupBoxBranch;
